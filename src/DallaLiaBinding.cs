@@ -70,12 +70,9 @@ public abstract class RRGamepadInputBinding : DallaLiaBinding
 		set { NegativeAxialInt = (int)value; }
 	}
 
-	/// <summary>
-	/// The analogue answer comes from whether PositiveAxial reads in both directions.
-	/// </summary>
 	public override bool IsAnalouge()
 	{
-		return PositiveAxial.IncludesNegative();
+		return PositiveAxial.IsAnalogue();
 	}
 
 	public override bool HasPerpendicular()
@@ -104,7 +101,7 @@ public abstract class RRKeyMouseInputBinding : DallaLiaBinding
 
 	public override bool IsAnalouge()
 	{
-		return PositiveAxial.IncludesNegative();
+		return PositiveAxial.IsAnalogue();
 	}
 
 	public override bool HasPerpendicular()
@@ -133,7 +130,7 @@ public abstract class RRMobileInputBinding : DallaLiaBinding
 
 	public override bool IsAnalouge()
 	{
-		return PositiveAxial.IncludesNegative();
+		return PositiveAxial.IsAnalogue();
 	}
 
 	public override bool HasPerpendicular()

@@ -46,12 +46,12 @@ public static class eRRGamepadAxialExtensions
 {
 	public static bool IsAnalogue(this eRRGamepadAxial aGamepadAxial)
 	{
-		// Triggers and all stick axes are analogue. UnifiedTrigger is not listed, so it reports
-		// false here even though IncludesNegative accepts it.
+		// Triggers and all stick axes are analogue.
 		switch (aGamepadAxial)
 		{
 			case (eRRGamepadAxial.RightTrigger): return true;
 			case (eRRGamepadAxial.LeftTrigger): return true;
+			case (eRRGamepadAxial.UnifiedTrigger): return true;
 			case (eRRGamepadAxial.LeftStickX): return true;
 			case (eRRGamepadAxial.LeftStickY): return true;
 			case (eRRGamepadAxial.LeftStickRight): return true;
