@@ -26,8 +26,8 @@ public class RRActionBinding
 	public string              ActionName = "New Action";
 	
 	private List< List< RRGamepadInputBinding > > GamepadBindings = new List< List< RRGamepadInputBinding > >();
-	private List< List< RRGamepadInputBinding > > KeyMouseBindings = new List< List< RRGamepadInputBinding > >();
-	private List< List< RRGamepadInputBinding > > MobileBindings = new List< List< RRGamepadInputBinding > >();
+	private List< List< RRKeyMouseInputBinding > > KeyMouseBindings = new List< List< RRKeyMouseInputBinding > >();
+	private List< List< RRMobileInputBinding > > MobileBindings = new List< List< RRMobileInputBinding > >();
 }
 
 }
