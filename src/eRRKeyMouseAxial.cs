@@ -781,13 +781,13 @@ public static class eRRKeyMouseAxialExtensions
 	/// Determines whether the specified axial models analogue input or is just a button.
 	/// </summary>
 	/// <returns><c>true</c>, if the axial is analogue, <c>false</c> if it is not.</returns>
-	/// <param name="aMobileAxial">An axial to check whether it provides analogue or button input.</param>
-	public static bool IsAnalogue(this eRRKeyMouseAxial aMobileAxial)
+	/// <param name="aKeyMouseAxial">An axial to check whether it provides analogue or button input.</param>
+	public static bool IsAnalogue(this eRRKeyMouseAxial aKeyMouseAxial)
 	{
 		// The split at 500 works because every key and mouse button value is at most 329 and every
 		// mouse delta value is at least 502. None (0) counts as a button. Example: Mouse_Button6 =
 		// 329 gives false, Mouse_DeltaX = 502 gives true.
-		if ((int)aMobileAxial < 500)
+		if ((int)aKeyMouseAxial < 500)
 			return false;
 		else
 			return true;
@@ -797,12 +797,12 @@ public static class eRRKeyMouseAxialExtensions
 	/// Determines whether the specified axial uses a negative versus a positive input for that axial.
 	/// </summary>
 	/// <returns><c>true</c>, if the axial includes both a negative and a positive value, <c>false</c> if can only provide a value in one direction.</returns>
-	/// <param name="aMobileAxial">An axial to check whether it provides both a negative and a positive value.</param>
-	public static bool IncludesNegative(this eRRKeyMouseAxial aMobileAxial)
+	/// <param name="aKeyMouseAxial">An axial to check whether it provides both a negative and a positive value.</param>
+	public static bool IncludesNegative(this eRRKeyMouseAxial aKeyMouseAxial)
 	{
 		// Only the whole delta axes are two-sided. The Left, Right, Up and Down halves fall
 		// through to false.
-		switch (aMobileAxial)
+		switch (aKeyMouseAxial)
 		{
 			case eRRKeyMouseAxial.Mouse_DeltaX:
 			case eRRKeyMouseAxial.Mouse_DeltaY:
@@ -818,11 +818,11 @@ public static class eRRKeyMouseAxialExtensions
 	/// Determines whether the specified axial provides access to a perpendicular direction, yielding another binary signal.
 	/// </summary>
 	/// <returns><c>true</c>, if the axial has a perpendiculat value, <c>false</c> if it is not.</returns>
-	/// <param name="aMobileAxial">An axial to check whether it provides access to a perpendicular direction.</param>
-	public static bool HasPerpendicular(this eRRKeyMouseAxial aMobileAxial)
+	/// <param name="aKeyMouseAxial">An axial to check whether it provides access to a perpendicular direction.</param>
+	public static bool HasPerpendicular(this eRRKeyMouseAxial aKeyMouseAxial)
 	{
 		// This is the same set as IncludesNegative.
-		switch (aMobileAxial)
+		switch (aKeyMouseAxial)
 		{
 			case eRRKeyMouseAxial.Mouse_DeltaX:
 			case eRRKeyMouseAxial.Mouse_DeltaY:
