@@ -48,8 +48,7 @@ public class DallaLia
 	/// </summary>
 	public static void AddBinding()
 	{
-		RRActionBinding binding = new RRActionBinding();
-		AddBinding(binding);
+		AddBinding(new RRActionBinding());
 	}
 	
 	/// <summary>
