@@ -101,8 +101,7 @@ public static class eRRGamepadAxialExtensions
 }
 
 /// <summary>
-/// No gamepad reader derives from this class in the code shown, and sConnectedGamepads is never
-/// filled here.
+/// No gamepad reader derives from this class yet, and sConnectedGamepads is never filled.
 /// </summary>
 internal abstract class RRGamepad : DallaLiaDevice<eRRGamepadAxial>
 {}
